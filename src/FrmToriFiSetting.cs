@@ -136,7 +136,7 @@ namespace Obsalin
                     string phoneStart = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("嶘", 1235901872), Module1.SERT("闌", 1843434981));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var inits = FilterPhoneInitial.Text.Split(Module1.SERT("䒹", 801129602), StringSplitOptions.None);
+                        var inits = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("䒹", 801129602) }, StringSplitOptions.None);
                         var newInits = new List<string>();
                         for (int i = 0; i < inits.Length; i++)
                         {
