@@ -132,7 +132,7 @@ namespace Obsalin
             this.LblIntervalList.Location = new System.Drawing.Point(20, 195);
             this.LblIntervalList.Name = "LblIntervalList";
             this.LblIntervalList.Size = new System.Drawing.Size(120, 23);
-            this.LblIntervalList.Text = "Get detail";
+            this.LblIntervalList.Text = "Get list";
             // IntervalListMin
             this.IntervalListMin.Location = new System.Drawing.Point(150, 192);
             this.IntervalListMin.Name = "IntervalListMin";
