@@ -245,7 +245,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmToriFiSetting";
             this.Text = "Options";
-            this.Load += new System.EventHandler(this.FrmZooplaCoUkSetting_Load);
+            this.Load += new System.EventHandler(this.FrmToriFiSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();
